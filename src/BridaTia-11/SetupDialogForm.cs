@@ -360,6 +360,8 @@ namespace RenneLio
                 ListPort.SetSelected(portNum, true);
                 TwoWay.Checked = false;
                 size = 5;
+                radioButtonSize5.Checked = true;
+                radioButtonSize5_CheckedChanged(this, EventArgs.Empty);
                 i = 1;
                 textBoxSlot0.Text = "Filter" + (i++);
                 textBoxSlot1.Text = "Filter" + (i++);
