@@ -335,17 +335,17 @@ namespace RenneLio
 
             i = 24 + offset;
 
-            textBoxFocus0.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus1.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus2.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus3.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus4.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus5.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus6.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus7.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus8.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus9.Text = Convert.ToString(profileStrings[i++]);
-            textBoxFocus10.Text = Convert.ToString(profileStrings[i++]);
+            textBoxFocus0.Text = profileStrings[i++];
+            textBoxFocus1.Text = profileStrings[i++];
+            textBoxFocus2.Text = profileStrings[i++];
+            textBoxFocus3.Text = profileStrings[i++];
+            textBoxFocus4.Text = profileStrings[i++];
+            textBoxFocus5.Text = profileStrings[i++];
+            textBoxFocus6.Text = profileStrings[i++];
+            textBoxFocus7.Text = profileStrings[i++];
+            textBoxFocus8.Text = profileStrings[i++];
+            textBoxFocus9.Text = profileStrings[i++];
+            textBoxFocus10.Text = profileStrings[i++];
             if (fUseDefault) SaveSettings(true, thisWheel);
 
         }
