@@ -606,7 +606,7 @@ namespace RenneLio
             this.radioButtonSize11.Text = "11";
             this.radioButtonSize11.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.radioButtonSize11.UseVisualStyleBackColor = true;
-            this.radioButtonSize11.CheckedChanged += new System.EventHandler(this.radioButtonSize11_CheckedChanged_1);
+            this.radioButtonSize11.CheckedChanged += new System.EventHandler(this.radioButtonSize11_CheckedChanged);
             // 
             // radioButtonSize9
             // 
@@ -619,7 +619,7 @@ namespace RenneLio
             this.radioButtonSize9.Text = "9";
             this.radioButtonSize9.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.radioButtonSize9.UseVisualStyleBackColor = true;
-            this.radioButtonSize9.CheckedChanged += new System.EventHandler(this.radioButtonSize9_CheckedChanged_1);
+            this.radioButtonSize9.CheckedChanged += new System.EventHandler(this.radioButtonSize9_CheckedChanged);
             // 
             // radioButtonSize8
             // 

@@ -140,7 +140,7 @@ namespace RenneLio
             textBoxFocus5.Enabled = true;
         }
 
-        private void radioButtonSize9_CheckedChanged_1(object sender, EventArgs e)
+        private void radioButtonSize9_CheckedChanged(object sender, EventArgs e)
         {
             size = 9;
 
@@ -158,7 +158,7 @@ namespace RenneLio
             textBoxFocus5.Enabled = true;
         }
 
-        private void radioButtonSize11_CheckedChanged_1(object sender, EventArgs e)
+        private void radioButtonSize11_CheckedChanged(object sender, EventArgs e)
         {
             size = 11;
             textBoxSlot10.Enabled = true;
