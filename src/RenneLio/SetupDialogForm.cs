@@ -53,7 +53,7 @@ namespace RenneLio
                         break;
                     case Form1.Wheel.wheelB:
                         if (radioButtonWB.Checked) GetSettings(selectedWheel);
-                        else radioButtonWB.Checked = true; ;
+                        else radioButtonWB.Checked = true;
                         break;
                     case Form1.Wheel.wheelC:
                         if (radioButtonWC.Checked) GetSettings(selectedWheel);
@@ -305,8 +305,6 @@ namespace RenneLio
                 textBoxFocus8.Enabled = false;
                 textBoxSlot7.Enabled = false;
                 textBoxFocus7.Enabled = false;
-                textBoxSlot7.Enabled = false;
-                textBoxFocus7.Enabled = false;
                 textBoxSlot6.Enabled = false;
                 textBoxFocus6.Enabled = false;
                 textBoxSlot5.Enabled = false;
@@ -314,7 +312,7 @@ namespace RenneLio
             }
             else
             {
-                fUseDefault = true;;
+                fUseDefault = true;
             }
 
             checkBoxMyDocs.Checked = Convert.ToBoolean(profileStrings[4 + offset]);
